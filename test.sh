@@ -1,0 +1,1 @@
+dotnet run -- Wall Player Player | diff - test.txt
